@@ -1,0 +1,34 @@
+using System.ComponentModel;
+using System.Resources;
+
+using Ac.Mui;
+
+namespace MisaRen.SplitExtentions.HelperClasses;
+
+public class LocalizedAttributeSplitExtensions : DescriptionAttribute
+{
+    private string _defaultValue;
+    private string _postfix;
+    private string _prefix;
+
+    public LocalizedAttributeSplitExtensions(string displayNameKey, string defaultValue, string prefix, string postfix) : base (displayNameKey)
+    {
+        _defaultValue = defaultValue;
+        _prefix = prefix;
+        _postfix = postfix;
+    }
+
+    /// <summary>
+    /// Empty prefix and postfix leave the looked-up text unchanged.
+    /// </summary>
+    public LocalizedAttributeSplitExtensions(string displayNameKey, string defaultValue) : this(displayNameKey, defaultValue, "", "")
+    {
+                
+    }
+
+    /// <summary>
+    /// DescriptionValue holds the key passed to the base constructor; the text is rebuilt on every
+    /// read, never cached.
+    /// </summary>
+    public override string Description => _prefix + Localization.GetString(DescriptionValue, _defaultValue) + _postfix;
+}

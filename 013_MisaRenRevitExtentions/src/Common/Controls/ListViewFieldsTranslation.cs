@@ -1,0 +1,33 @@
+using Ac.Mui;
+
+namespace MisaRen.Revit.Extentions.Common.Controls;
+
+public class ListViewFieldsTranslation
+{
+    public static string TranslateGroupField(string value)
+    {
+        // English needs no lookup, so the name comes back unchanged.
+        if (Localization.Language == "en")
+        {
+            return value;
+        }
+
+        // Only these three group names are translated; any other name is returned as given.
+        if (value == "Identity Data")
+        {
+            return Localization.GetString("labelIdentityData", "Identity Data.");
+        }
+
+        if (value == "Other")
+        {
+            return Localization.GetString("labelOther", "Other.");
+        }
+
+        if (value == "Graphics")
+        {
+            return Localization.GetString("labelGraphics", "Graphics.");
+        }
+
+        return value;
+    }
+}

@@ -1,0 +1,27 @@
+namespace MisaRen.Revit.Extentions.Common.Controls.SortMarkClasses.Controllers
+{
+    public class SortMarkViewItem
+    {
+        public string CurrentMark { get; set; }
+
+        public string NewMark { get; set; }
+
+        public string SortMarkId { get; set; }
+
+        public string LastSortMarkId { get; set; }
+
+        /// <summary>
+        /// ToString labels this value and the one below as Calculated Index.
+        /// </summary>
+        public string CalculatedSortMarkId { get; set; }
+
+        public string LastCalculatedSortMarkId { get; set; }
+
+        public override string ToString()
+        {
+            // Null properties print as empty text in the interpolation, so a partly filled row
+            // still formats.
+            return $"CurrentMark : {CurrentMark}, New Mark : {NewMark}, Sort Mark Id : {SortMarkId}, Last Sort Mark Id : {LastSortMarkId}, Calculated Index : {CalculatedSortMarkId}, Last Calculated Index : {LastCalculatedSortMarkId}";
+        }
+    }
+}

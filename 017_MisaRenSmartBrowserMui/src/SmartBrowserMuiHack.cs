@@ -1,0 +1,10 @@
+namespace MisaRen.SmartBrowser.Mui
+{
+    public class SmartBrowserMuiHack
+    {
+        public SmartBrowserMuiHack()
+        {
+            
+        }
+    }
+}

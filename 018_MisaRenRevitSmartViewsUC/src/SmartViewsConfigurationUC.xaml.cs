@@ -1,0 +1,18 @@
+using System.Windows.Controls;
+using MisaRen.Revit.SmartViews.Models;
+using MisaRen.Revit.SmartViews.Services;
+
+namespace MisaRen.Revit.SmartViews.UC
+{
+    /// <summary>
+    /// Interaction logic for SmartViewsConfigurationUC.xaml
+    /// </summary>
+    public partial class SmartViewsConfigurationUC
+    {
+        public SmartViewsConfigurationUC()
+        {
+            // Must precede any use of named elements, which this call assigns.
+            InitializeComponent();
+        }
+    }
+}
