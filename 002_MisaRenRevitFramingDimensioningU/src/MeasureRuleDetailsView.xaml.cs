@@ -1,4 +1,3 @@
-using MisaRen.Revit.FramingDimensioning.UI.ViewModels;
 using System.Windows.Controls;
 
 namespace MisaRen.Revit.FramingDimensioning.UI.Views

@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using MisaRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
 using MisaRen.GeometryAnalyzer.GeometryParsers.PlaneParsers.Interfaces;
 using MisaRen.GeometryAnalyzer.Models;
-using Autodesk.Revit.DB.Structure;
 
 namespace MisaRen.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 

@@ -1,8 +1,4 @@
 using System.Windows;
-using MisaRen.Common;
-using MisaRen.Revit.SmartViews.Models;
-using Prism.Commands;
-using Prism.Mvvm;
 
 namespace MisaRen.Revit.SmartViews.UC
 {

@@ -1,6 +1,4 @@
 using System.Windows.Controls;
-using MisaRen.Revit.SmartViews.Models;
-using MisaRen.Revit.SmartViews.Services;
 
 namespace MisaRen.Revit.SmartViews.UC
 {

@@ -1,6 +1,3 @@
-using MisaRen.Revit.SmartViews.Models;
-using MisaRen.Revit.SmartViews.Services;
-
 namespace MisaRen.Revit.SmartViews.UC
 {
     /// <summary>

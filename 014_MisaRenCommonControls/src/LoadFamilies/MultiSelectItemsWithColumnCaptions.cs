@@ -28,7 +28,7 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     /// <summary>
     /// Отображаемые элементы коллекции.
     /// </summary>
-    public List<MultiSelectItemModel<T>> Items
+    public List<SelectItemModel<T>> Items
     {
         get
         {
@@ -49,5 +49,5 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     /// <summary>
     /// Starts empty rather than null, so bindings see zero rows until a list is assigned.
     /// </summary>
-    private List<MultiSelectItemModel<T>> _items = new List<MultiSelectItemModel<T>>();
+    private List<SelectItemModel<T>> _items = new List<SelectItemModel<T>>();
 }

@@ -1,0 +1,7 @@
+namespace MisaRen.Revit.FramingDimensioning.BusinessLogic.Measure.Enums;
+
+public enum MeasurementCategory
+{
+    Horizontal,
+    Sloped
+}

@@ -1,0 +1,7 @@
+namespace MisaRen.Revit.FramingDimensioning.Common.Factories
+{
+    public interface IFactory<TResult, TArg>
+    {
+        TResult Create(TArg arg);
+    }
+}

@@ -1,0 +1,6 @@
+namespace MisaRen.ElementExtentions.StorageClasses.CNC.DataClasses
+{
+    public enum CncCommand
+    {
+    }
+}

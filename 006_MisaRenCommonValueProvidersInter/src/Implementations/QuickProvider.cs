@@ -1,0 +1,19 @@
+using MisaRen.Common.ValueProviders.Interfaces;
+
+namespace MisaRen.Common.ValueProviders.Implementations
+{
+    /// <summary>
+    /// Provides the value it was made with.
+    /// </summary>
+    public class QuickProvider<T> : IProvider<T>
+    {
+        private T _value;
+
+        public QuickProvider(T value)
+        {
+            _value = value;
+        }
+
+        public T Provide() => _value;
+    }
+}

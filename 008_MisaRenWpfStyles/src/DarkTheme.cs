@@ -1,0 +1,5 @@
+namespace MisaRen.Wpf.Styles;
+
+public class DarkTheme : IThemeResources
+{
+}

@@ -1,0 +1,7 @@
+namespace MisaRen.Wpf.Styles;
+
+public enum ThemeType
+{
+    Light,
+    Dark
+}

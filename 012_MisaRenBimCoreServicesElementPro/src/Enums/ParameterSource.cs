@@ -1,0 +1,7 @@
+namespace MisaRen.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Project
+    }
+}

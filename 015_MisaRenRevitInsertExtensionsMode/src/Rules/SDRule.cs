@@ -1,0 +1,9 @@
+namespace MisaRen.Revit.FramingExtensions4D.Forms.SmartDetails.VM.Rules
+{
+    /// <summary>
+    /// A smart-detail rule.
+    /// </summary>
+    public class SDRule
+    {
+    }
+}

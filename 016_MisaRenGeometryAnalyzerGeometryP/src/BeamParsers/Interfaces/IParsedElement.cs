@@ -1,0 +1,5 @@
+namespace MisaRen.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

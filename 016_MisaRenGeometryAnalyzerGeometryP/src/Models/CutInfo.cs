@@ -1,0 +1,5 @@
+namespace MisaRen.GeometryAnalyzer.Models;
+
+public class CutInfo
+{
+}

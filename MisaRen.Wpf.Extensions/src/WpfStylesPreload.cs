@@ -1,0 +1,9 @@
+namespace MisaRen.Wpf.Extensions
+{
+    /// <summary>
+    /// Made by the preloader so that this library is loaded.
+    /// </summary>
+    public class WpfStylesPreload
+    {
+    }
+}
