@@ -2,7 +2,7 @@
 # Builds the solution and runs the tests under Mono inside Xvfb; the last line counts the results.
 set -uo pipefail
 cd "$(dirname "$0")/.."
-dotnet build MisaRen.sln || exit 1
+dotnet build MisaRen.slnx || exit 1
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 runner="${packages%/}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 output=$(mktemp)
