@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using MisaRen.BimCore.Services.ElementProviders;
 using MisaRen.ElementExtentions.StorageClasses;
+using MisaRen.ElementExtentions.StorageClasses.CNC.DataClasses;
 using MisaRen.Geometry;
 using MisaRen.GeometryAnalyzer.GeometryParsers.CutParsing.Cuts;
 using MisaRen.GeometryAnalyzer.Models;
@@ -41,6 +42,20 @@ namespace MisaRen.Tests
 
             data.Delete(doc.GetElement(inserted.Id));
             Assert.Same(inserted, Assert.Single(data.Items).RelatedElement);
+        }
+
+        [Fact]
+        public void CncCommandInfoAnnouncesEachSetProperty()
+        {
+            var info = new CncCommandInfo();
+            var announced = new List<string>();
+            info.PropertyChanged += (s, e) => announced.Add(e.PropertyName);
+
+            info.CommandCode = "D1";
+            info.CommandLength = 12;
+
+            Assert.Equal(new[] { "CommandCode", "CommandLength" }, announced);
+            Assert.Equal(("D1", 12.0), (info.CommandCode, info.CommandLength));
         }
 
         [Fact]

@@ -37,12 +37,12 @@ namespace MisaRen.ElementExtentions.StorageClasses.CNC.DataClasses
         public CncCommand Command
         {
             get => command;
-            set => command = value;
+            set { command = value; OnPropertyChanged(); }
         }
         public string CommandCode
         {
             get => commandCode;
-            set => commandCode = value;
+            set { commandCode = value; OnPropertyChanged(); }
         }
         /// <summary>
         /// Holds one distance; which end it is measured from is not stored here.
@@ -50,19 +50,22 @@ namespace MisaRen.ElementExtentions.StorageClasses.CNC.DataClasses
         public double DimensionFromStartEnd
         {
             get => dimensionFromStartEnd;
-            set => dimensionFromStartEnd = value;
+            set { dimensionFromStartEnd = value; OnPropertyChanged(); }
         }
         public double CommandTolerance
         {
             get => commandTolerance;
-            set => commandTolerance = value;
+            set { commandTolerance = value; OnPropertyChanged(); }
         }
         public double CommandLength
         {
             get => commandLength;
-            set => commandLength = value;
+            set { commandLength = value; OnPropertyChanged(); }
         }
 
         public event PropertyChangedEventHandler? PropertyChanged;
+
+        private void OnPropertyChanged([CallerMemberName] string propertyName = null) =>
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
     }
 }
