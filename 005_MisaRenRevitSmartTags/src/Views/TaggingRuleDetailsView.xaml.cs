@@ -3,7 +3,7 @@ using System.Windows.Controls;
 
 namespace MisaRen.Revit.SmartTags.Views;
 /// <summary>
-/// Interaction logic for TaggingDetailsView.xaml
+/// Interaction logic for TaggingRuleDetailsView.xaml
 /// </summary>
 public partial class TaggingRuleDetailsView
 {
