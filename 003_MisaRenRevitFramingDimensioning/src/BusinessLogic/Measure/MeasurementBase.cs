@@ -69,7 +69,7 @@ public class MeasurementBase
     /// MeasureLine, so assign it before calling this.
     /// </summary>
     public virtual void MoveTo(XYZ point) {
-        (this.MeasureLine) = this.MeasureLine.MoveTo(point);
+        MeasureLine = MeasureLine.MoveTo(point);
     }
 
     /// <summary>

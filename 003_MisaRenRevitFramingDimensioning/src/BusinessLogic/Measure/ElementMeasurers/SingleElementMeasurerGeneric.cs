@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Autodesk.Revit.DB;
 using MisaRen.ElementExtentions;
-using MisaRen.Common.ValueProviders.Interfaces;
 using MisaRen.Common.ValueProviders.Implementations;
 using MisaRen.Revit.FramingDimensioning.BusinessLogic.Model.Rule;
 using MisaRen.Revit.FramingDimensioning.DataAccess.Repositories;
@@ -31,12 +30,12 @@ namespace MisaRen.Revit.FramingDimensioning.BusinessLogic.Measure.ElementMeasure
             IList<Dimension> result = null;
             if (item != null)
             {
-                var measurer = default(ElementMeasurerGeneric);
+                ElementMeasurerGeneric measurer;
                 // With no view given, the measurer is built without a view provider; otherwise the
                 // given view is wrapped so dimensions go into it.
                 if (_view != null)
                 {
-                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, (IProvider<View>)new QuickProvider<View>(_view));
+                    measurer = new ElementMeasurerGeneric(_docH.UiDoc, new QuickProvider<View>(_view));
                 }
                 else
                 {
